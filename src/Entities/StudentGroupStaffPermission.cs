@@ -1,0 +1,7 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities
+{
+    public class StudentGroupStaffPermission
+    {
+        public int StudentGroupStaffPermissionId { get; set; }
+    }
+}
